@@ -283,9 +283,9 @@ namespace Vierfarbenproblem
             // 
             // lblStatus
             // 
-            this.lblStatus.Location = new System.Drawing.Point(764, 445);
+            this.lblStatus.Location = new System.Drawing.Point(664, 474);
             this.lblStatus.Name = "lblStatus";
-            this.lblStatus.Size = new System.Drawing.Size(95, 20);
+            this.lblStatus.Size = new System.Drawing.Size(195, 20);
             this.lblStatus.Text = "";
             // 
             // Form1
