@@ -70,9 +70,9 @@ namespace Vierfarbenproblem
                     if (Farbe[x, y] != 0)
                     {          // pruefe Kantenbeachtung
                         if ((("_L").Contains(Kanten[x, y].ToString())) && Farbe[x, y] == Farbe[x, y + 1])
-                        { LegeFuellstiftFest(0, F); Fuelle(x, y, B, p); }
+                        { LegeFuellstiftFest(0, F); Fuellen(x, y, B, p); }
                         if ((("|L").Contains(Kanten[x, y].ToString())) && Farbe[x, y] == Farbe[x - 1, y])
-                        { LegeFuellstiftFest(0, F); Fuelle(x - 1, y, B, p); }
+                        { LegeFuellstiftFest(0, F); Fuellen(x - 1, y, B, p); }
                     }
                 }
             ZeichneKanten(B);
