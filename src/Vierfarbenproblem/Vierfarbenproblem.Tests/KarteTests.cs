@@ -114,6 +114,9 @@ namespace Vierfarbenproblem.Tests
             K.LegeFuellstiftFest(3, F); K.FuelleUnsichtbar(60, 40);
             Assert.Equal(600, Anzahl(K, 3));
             Assert.Equal(1800, Anzahl(K, 2));
+            Karte G = Zweiteilung(200, 200, 1);                // groesste Karte des Hauptfensters, ein Land
+            G.LegeFuellstiftFest(4, F); G.FuelleUnsichtbar(1, 1);
+            Assert.Equal(40000, Anzahl(G, 4));
         }
 
         // faerbt die vier Laender der Karte aus KartenStatusPrueftJedeKantenart, liefert KartenStatus

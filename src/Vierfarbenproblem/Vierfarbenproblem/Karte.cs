@@ -225,6 +225,13 @@ namespace Vierfarbenproblem
         public void FuelleUnsichtbar(int x, int y)
         {
             if (Farbe[x, y] == FuellstiftNr) return;
+            if (OffeneFueller == 0) FuellToDo = new ArrayList();
+            if (OffeneFueller > 1000)
+            {
+                FuellToDo.Add(y * MaxX + x);
+                return;
+            }
+            OffeneFueller++;
             Farbe[x, y] = FuellstiftNr;
             if (!("L|").Contains(Kanten[x + 1, y].ToString()) && Farbe[x + 1, y] != FuellstiftNr)
                 FuelleUnsichtbar(x + 1, y);
@@ -234,6 +241,12 @@ namespace Vierfarbenproblem
                 FuelleUnsichtbar(x - 1, y);
             if (!("L_").Contains(Kanten[x, y].ToString()) && Farbe[x, y + 1] != FuellstiftNr)
                 FuelleUnsichtbar(x, y + 1);
+            OffeneFueller--;
+            while (OffeneFueller == 0 && FuellToDo.Count > 0)
+            {          // zurueckgestellte Felder nachholen wie in Fuellen
+                int f = (int)FuellToDo[FuellToDo.Count - 1]; FuellToDo.RemoveAt(FuellToDo.Count - 1);
+                OffeneFueller++; FuelleUnsichtbar(f % MaxX, f / MaxX); OffeneFueller--;
+            }
         }
         //...........................................................
         public void KonstruiereAusBild(Bitmap P, int mx, int my)
