@@ -175,7 +175,7 @@ namespace Vierfarbenproblem
             }
             else
             {
-                return (double)((reellY1 - reellY0) * (PixelY) / pixelY1 + reellY0 + 1);
+                return (double)((reellY1 - reellY0) * (PixelY) / pixelY1 + reellY0);
             }
         }
     }

@@ -12,6 +12,7 @@ namespace Vierfarbenproblem.Tests
             S.SetPixelSize(317, 203); S.SetReellSize(1, 31, 0, 20);     // 30 x 20 Felder wie im Hauptfenster
             for (int x = 1; x <= 30; x++) Assert.Equal(x, S.ReellX(S.PixelX(x + 0.5)));
             for (int y = 1; y <= 20; y++) Assert.Equal(y, S.ReellY(S.PixelY(y - 0.5)));    // Feld y von y-1 bis y
+            for (int y = 0; y <= 20; y++) Assert.InRange(S.ReellYexakt(S.PixelY(y)), y - 0.1, y);    // Umkehrung bis auf ein Pixel
             S.FlipY = true;
             for (int y = 0; y < 20; y++) Assert.Equal(y, S.ReellY(S.PixelY(y + 0.5)));     // gespiegelt: von y bis y+1
         }

@@ -111,9 +111,9 @@ namespace Vierfarbenproblem
             double ex = B.Skalierr.ReellXexakt(e.X); double ey = B.Skalierr.ReellYexakt(e.Y);
             int kx = (int)Math.Round(ex); int ky = (int)Math.Round(ey);
             if (Math.Abs(ex - kx) < Math.Abs(ey - ky))
-                K.FlippeKante(kx, (int)ey, 1, 0);              // senkrechte Linie
+                K.FlippeKante(kx, (int)ey + 1, 1, 0);          // senkrechte Linie
             else
-                K.FlippeKante((int)ex, ky - 1, 2, 0);          // waagrechte Linie
+                K.FlippeKante((int)ex, ky, 2, 0);              // waagrechte Linie
             K.ErzeugeRahmen();
             Zeichne();
         }
