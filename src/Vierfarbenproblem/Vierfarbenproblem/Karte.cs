@@ -241,12 +241,12 @@ namespace Vierfarbenproblem
                 FuelleUnsichtbar(x - 1, y);
             if (!("L_").Contains(Kanten[x, y].ToString()) && Farbe[x, y + 1] != FuellstiftNr)
                 FuelleUnsichtbar(x, y + 1);
-            OffeneFueller--;
-            while (OffeneFueller == 0 && FuellToDo.Count > 0)
+            while (OffeneFueller == 1 && FuellToDo.Count > 0)
             {          // zurueckgestellte Felder nachholen wie in Fuellen
                 int f = (int)FuellToDo[FuellToDo.Count - 1]; FuellToDo.RemoveAt(FuellToDo.Count - 1);
-                OffeneFueller++; FuelleUnsichtbar(f % MaxX, f / MaxX); OffeneFueller--;
+                FuelleUnsichtbar(f % MaxX, f / MaxX);
             }
+            OffeneFueller--;
         }
         //...........................................................
         public void KonstruiereAusBild(Bitmap P, int mx, int my)
