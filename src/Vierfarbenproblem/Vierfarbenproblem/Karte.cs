@@ -46,16 +46,16 @@ namespace Vierfarbenproblem
         {
             bool Unvollendet = false;
             FehlerX = 0; FehlerY = 0;
-            for (int y = 1; y < MaxX; y++)
-                for (int x = 1; x < MaxY; x++)
+            for (int x = 1; x < MaxX; x++)
+                for (int y = 1; y < MaxY; y++)
                 {
-                    if (Farbe[y, x] == 0) Unvollendet = true;
+                    if (Farbe[x, y] == 0) Unvollendet = true;
                     else
                     {          // pruefe Kantenbeachtung
-                        if ((("_L").Contains(Kanten[y, x].ToString())) && Farbe[y, x] == Farbe[y, x + 1])
-                        { FehlerX = y + 0.5; FehlerY = x; return 2; }
-                        if ((("|L").Contains(Kanten[y, x].ToString())) && Farbe[y, x] == Farbe[y - 1, x])
-                        { FehlerX = y; FehlerY = x - 0.5; return 2; }
+                        if ((("_L").Contains(Kanten[x, y].ToString())) && Farbe[x, y] == Farbe[x, y + 1])
+                        { FehlerX = x + 0.5; FehlerY = y; return 2; }
+                        if ((("|L").Contains(Kanten[x, y].ToString())) && Farbe[x, y] == Farbe[x - 1, y])
+                        { FehlerX = x; FehlerY = y - 0.5; return 2; }
                     }
                 }
             if (Unvollendet) return 0;
