@@ -152,7 +152,7 @@ namespace Vierfarbenproblem
 
         public double ReellXexakt(int PixelX)
         {
-            return (double)((reellX1 - reellX0) * PixelX / pixelX1 + reellX0);
+            return (reellX1 - reellX0) * PixelX / pixelX1 + reellX0;
         }
 
         public int ReellY(int PixelY)
@@ -171,11 +171,11 @@ namespace Vierfarbenproblem
         {
             if (FlipY)
             {
-                return (double)((reellY1 - reellY0) * (pixelY1 - PixelY - 1) / pixelY1 + reellY0);
+                return (reellY1 - reellY0) * (pixelY1 - PixelY - 1) / pixelY1 + reellY0;
             }
             else
             {
-                return (double)((reellY1 - reellY0) * (PixelY) / pixelY1 + reellY0);
+                return (reellY1 - reellY0) * PixelY / pixelY1 + reellY0;
             }
         }
     }
