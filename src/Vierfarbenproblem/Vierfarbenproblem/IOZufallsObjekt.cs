@@ -61,7 +61,7 @@ namespace Vierfarbenproblem
                     Summe++;
                 }
             }
-            return Feld[_rnd.Next(0, Summe - 1 + 1)];
+            return Feld[_rnd.Next(0, Summe)];
         }
         //..................................
 
